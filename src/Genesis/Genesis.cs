@@ -1,0 +1,10 @@
+namespace Phoenix.Genesis
+{
+public class Genesis
+{
+	public enum MODE
+	{
+		MODE_AUTO
+	}
+}
+}
